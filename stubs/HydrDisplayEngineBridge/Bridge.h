@@ -70,7 +70,7 @@ public:
   BcGeVector() : BcGeVec3(0.0f, 0.0f, 0.0f) {}
   BcGeVector(const BcGeVec3& v) : BcGeVec3(v) {}
   BcGeVector(float x, float y, float z) : BcGeVec3(x, y, z) {}
-  BcGeVector normalized() const;
+  BcGeVector normalized() const { BcGeVector v(*this); v.normalize(); return v; }
   void SetNull() { set(0.0f, 0.0f, 0.0f); }
   bool IsNull() const { return length() < BCGERESABS; }
   void SetZ(double dz) { z() = (float)dz; }
@@ -95,14 +95,14 @@ public:
   void minP(const BcGePoint& p);
   void maxP(const BcGePoint& p);
   void setPolar(double radius, double angle);
-  BcGePoint Translate(const BcGeMatrix& m) const;
-  BcGePoint Translate(const BcGeVector& offset) const;
-  BcGePoint Rotate(double ang) const;
+  BcGePoint Translate(const BcGeMatrix& m) const { return m.preMult(*this); }
+  BcGePoint Translate(const BcGeVector& offset) const { return *this + offset; }
+  BcGePoint Rotate(double ang) const { return Rotate(BcGePoint(), ang); }
   BcGePoint Rotate(const BcGePoint& center, double ang) const;
-  BcGePoint Scale(double sx, double sy, double sz) const;
+  BcGePoint Scale(double sx, double sy, double sz) const { return Scale(BcGePoint(), sx, sy, sz); }
   BcGePoint Scale(const BcGePoint& center, double sx, double sy, double sz) const;
-  BcGePoint Scale(const BcGePoint& factor) const;
-  BcGePoint Scale(const BcGePoint& center, const BcGePoint& factor) const;
+  BcGePoint Scale(const BcGePoint& factor) const { return Scale(BcGePoint(), factor); }
+  BcGePoint Scale(const BcGePoint& center, const BcGePoint& f) const { return Scale(center, f.x(), f.y(), f.z()); }
   BcGePoint Mirror(const BcGePoint& axisPoint1, const BcGePoint& axisPoint2) const;
 };
 
@@ -110,26 +110,29 @@ public:
 // the plane and a centre point on it.
 class BcGePlane {
 public:
-  BcGePlane() : m_a(0), m_b(0), m_c(1), m_d(0), m_normal(0, 0, 1), m_referNor(1, 0, 0) {}
-  BcGePlane(double a, double b, double c, double d);
+  BcGePlane() : m_a(0), m_b(0), m_c(1), m_d(0), m_referNor(1, 0, 0) {}
+  BcGePlane(double a, double b, double c, double d) : BcGePlane() { SetPlane(a, b, c, d); }
   void SetPlane(double a, double b, double c, double d);
   void GetPlane(double& a, double& b, double& c, double& d) const { a = m_a; b = m_b; c = m_c; d = m_d; }
-  void GetPlaneNormal(BcGeVector& n) const { n = m_normal; }
-  void SetPlaneNormal(const BcGeVector& n);
+  void GetPlaneNormal(BcGeVector& n) const { n.set(m_a, m_b, m_c); }
+  void SetPlaneNormal(const BcGeVector& n) { setThrough(n, m_center); }
   void SetPlaneReferNor(const BcGeVector& r) { m_referNor = r; }
   void GetPlaneReferNor(BcGeVector& r) const { r = m_referNor; }
-  void SetPlaneCenterPt(const BcGePoint& p);
+  void SetPlaneCenterPt(const BcGePoint& p) { setThrough(normal(), p); }
   void GetPlaneCenterPt(BcGePoint& p) const { p = m_center; }
   void buildPlaneByThreePoints(const BcGePoint& p1, const BcGePoint& p2, const BcGePoint& p3);
   void buildPlaneByPoints(const std::vector<BcGePoint>& polygon);
   void buildPlaneByIndexPoints(const std::vector<unsigned int>& index, const std::vector<BcGePoint>& polygon);
   void buildVerticalPlane(const BcGePoint& p1, const BcGePoint& p2);
   BcGePoint computeCenter(const BcGePlane& pln1, const BcGePlane& pln2) const;
-  double Point2PlaneDist(const BcGePoint& p) const;
+  double Point2PlaneDist(const BcGePoint& p) const { return normal() * osg::Vec3d(p) + m_d; }
   BcGePoint PlaneIntersectLine(const BcGePoint& p, const BcGeVector& dir) const;
 private:
+  osg::Vec3d normal() const { return osg::Vec3d(m_a, m_b, m_c); }
+  // Sets the unit normal along n and the centre c, keeping the plane through c.
+  void setThrough(osg::Vec3d n, const BcGePoint& c);
   double m_a, m_b, m_c, m_d;
-  BcGeVector m_normal, m_referNor;
+  BcGeVector m_referNor;
   BcGePoint m_center;
 };
 
@@ -139,10 +142,10 @@ public:
   BcGeTransf() {}
   BcGeTransf(const BcGeMatrix& m) : m_matrix(m) {}
   void inverse() { m_matrix = BcGeMatrix::inverse(m_matrix); }
-  void GetMatix(std::vector<double>& values) const;
+  void GetMatix(std::vector<double>& values) const { values.assign(m_matrix.ptr(), m_matrix.ptr() + 16); }
   // Maps world coordinates into the system with the given origin and axes.
-  void CoordinateTransfXY(const BcGePoint& origin, const BcGeVector& xAxis, const BcGeVector& yAxis);
-  void CoordinateTransfXZ(const BcGePoint& origin, const BcGeVector& xAxis, const BcGeVector& zAxis);
+  void CoordinateTransfXY(const BcGePoint& o, const BcGeVector& x, const BcGeVector& y) { CoordinateTransf(o, x, y, x ^ y); }
+  void CoordinateTransfXZ(const BcGePoint& o, const BcGeVector& x, const BcGeVector& z) { CoordinateTransf(o, x, z ^ x, z); }
   void CoordinateTransf(const BcGePoint& origin, const BcGeVector& xAxis, const BcGeVector& yAxis, const BcGeVector& zAxis);
 private:
   BcGeMatrix m_matrix;
