@@ -51,7 +51,7 @@ EXPORT double CS(HydrGeomCurve_GetBaseWidth)(void* s) { return ((HydrGeomCurve*)
 EXPORT double CS(HydrGeomCurve_GetH)(void* s) { return ((HydrGeomCurve*)s)->GetH(); }
 EXPORT void* CS(HydrGeomCircleSection_SWIGUpcast)(void* p) { return (HydrGeomCurve*)(HydrGeomCircleSection*)p; }
 
-// What every curve kind T below HydrGeomCurve exports alike (B: its base; K: the kind's type call).
+// What each curve or contour kind T exports alike: B is its base, K the virtual that names its kind.
 #define KIND(T, B, K) \
   EXPORT void* CS(T##_SWIGUpcast)(void* p) { return (B*)(T*)p; } \
   EXPORT void* CS(new_##T##__SWIG_0)() { return new T(); } \
@@ -155,3 +155,119 @@ EXPORT void* CS(HydrGeomSplineParam_GetControlPtArr)(void* s) { return &((HydrGe
 EXPORT void* CS(HydrGeomSplineParam_GetStartTan)(void* s) { return &((HydrGeomSplineParam*)s)->m_startTan; }
 EXPORT void* CS(HydrGeomSplineParam_GetEndTan)(void* s) { return &((HydrGeomSplineParam*)s)->m_endTan; }
 EXPORT unsigned int CS(HydrGeomSplineParam_IsEmpty)(void* s) { return ((HydrGeomSplineParam*)s)->IsEmpty(); }
+
+// The outer contours: the base's members, then each kind's own.
+EXPORT void CS(delete_HydrGeomCurveOuter)(void* s) { delete (HydrGeomCurveOuter*)s; }
+EXPORT unsigned int CS(HydrGeomCurveOuter_IsClosed)(void* s) { return ((HydrGeomCurveOuter*)s)->IsClosed(); }
+EXPORT int CS(HydrGeomCurveOuter_GetHydrCurveOuterType)(void* s) { return ((HydrGeomCurveOuter*)s)->GetHydrCurveOuterType(); }
+EXPORT unsigned int CS(HydrGeomCurveOuter_IsEqual)(void* s, void* o) { return ((HydrGeomCurveOuter*)s)->IsEqual((HydrGeomCurveOuter*)o); }
+EXPORT void* CS(HydrGeomCurveOuter_GetHydrProperties)(void* s) { return &((HydrGeomCurveOuter*)s)->GetHydrProperties(); }
+EXPORT void CS(HydrGeomCurveOuter_SetHydrProperties)(void* s, void* p) { CHECK(p); ((HydrGeomCurveOuter*)s)->SetHydrProperties(*(HydrProperties*)p); }
+#define OUTER(T) KIND(T, HydrGeomCurveOuter, GetHydrCurveOuterType)
+
+OUTER(HydrGeomOuterA)
+EXPORT void* CS(new_HydrGeomOuterA__SWIG_1)(double r1, double h1, double r2, double h2, double d, double l, double f) { return new HydrGeomOuterA(r1, h1, r2, h2, d, l, f); }
+EXPORT void CS(HydrGeomOuterA_SetHydrGeomOuterA)(void* s, double r1, double h1, double r2, double h2, double d, double l, double f) { ((HydrGeomOuterA*)s)->SetHydrGeomOuterA(r1, h1, r2, h2, d, l, f); }
+EXPORT void CS(HydrGeomOuterA_GetHydrGeomOuterA)(void* s, double* r1, double* h1, double* r2, double* h2, double* d, double* l, double* f) { if (given(r1, h1, r2, h2, d, l, f)) ((HydrGeomOuterA*)s)->GetHydrGeomOuterA(*r1, *h1, *r2, *h2, *d, *l, *f); }
+
+OUTER(HydrGeomOuterB)
+EXPORT void* CS(new_HydrGeomOuterB__SWIG_1)(double r1, double h1, double r2, double d, double l, double a, double f) { return new HydrGeomOuterB(r1, h1, r2, d, l, a, f); }
+EXPORT void CS(HydrGeomOuterB_SetHydrGeomOuterB)(void* s, double r1, double h1, double r2, double d, double l, double a, double f) { ((HydrGeomOuterB*)s)->SetHydrGeomOuterB(r1, h1, r2, d, l, a, f); }
+EXPORT void CS(HydrGeomOuterB_GetHydrGeomOuterB)(void* s, double* r1, double* h1, double* r2, double* d, double* l, double* a, double* f) { if (given(r1, h1, r2, d, l, a, f)) ((HydrGeomOuterB*)s)->GetHydrGeomOuterB(*r1, *h1, *r2, *d, *l, *a, *f); }
+
+OUTER(HydrGeomOuterC)
+EXPORT void* CS(new_HydrGeomOuterC__SWIG_1)(double d, double l, double a, double f) { return new HydrGeomOuterC(d, l, a, f); }
+EXPORT void CS(HydrGeomOuterC_SetHydrGeomOuterC)(void* s, double d, double l, double a, double f) { ((HydrGeomOuterC*)s)->SetHydrGeomOuterC(d, l, a, f); }
+EXPORT void CS(HydrGeomOuterC_GetHydrGeomOuterC)(void* s, double* d, double* l, double* a, double* f) { if (given(d, l, a, f)) ((HydrGeomOuterC*)s)->GetHydrGeomOuterC(*d, *l, *a, *f); }
+
+EXPORT void* CS(CreateGeomCurveOuter)(int type) {
+  switch (type) {
+    case EHydrGeomOuterA: return (HydrGeomCurveOuter*)keep(madeOuters, new HydrGeomOuterA());
+    case EHydrGeomOuterB: return (HydrGeomCurveOuter*)keep(madeOuters, new HydrGeomOuterB());
+    case EHydrGeomOuterC: return (HydrGeomCurveOuter*)keep(madeOuters, new HydrGeomOuterC());
+  }
+  return nullptr;
+}
+
+// The 2D segments. A point the segment's kind lacks reads as the origin.
+typedef std::vector<BcGeVec2> vecGeVec2;
+static BcGeVec2 pt(void* s, size_t i) { const vecGeVec2& p = ((CurveSegment*)s)->m_pts; return i < p.size() ? p[i] : BcGeVec2(0.0f, 0.0f); }
+#define V2(p) (*(BcGeVec2*)p)
+
+EXPORT void* CS(new_CurveSegment__SWIG_0)() { return new CurveSegment(); }
+EXPORT void* CS(new_CurveSegment__SWIG_1)(void* a, void* b) { if (!given(a, b)) return nullptr; CurveSegment* c = new CurveSegment(); c->SetLine(V2(a), V2(b)); return c; }
+EXPORT void* CS(new_CurveSegment__SWIG_2)(void* a, void* m, void* b) { if (!given(a, m, b)) return nullptr; CurveSegment* c = new CurveSegment(); c->SetArc(V2(a), V2(m), V2(b)); return c; }
+EXPORT void* CS(new_CurveSegment__SWIG_3)(void* o, double r) { CHECK(o, nullptr); CurveSegment* c = new CurveSegment(); c->SetCircle(V2(o), r); return c; }
+EXPORT void* CS(new_CurveSegment__SWIG_4)(void* v, void* a, void* b) { if (!given(v, a, b)) return nullptr; CurveSegment* c = new CurveSegment(); c->SetSpline(*(vecGeVec2*)v, V2(a), V2(b)); return c; }
+EXPORT void CS(delete_CurveSegment)(void* s) { delete (CurveSegment*)s; }
+EXPORT int CS(CurveSegment_GetCurveSegmentType)(void* s) { return ((CurveSegment*)s)->m_type; }
+EXPORT void CS(CurveSegment_SetLine)(void* s, void* a, void* b) { if (given(a, b)) ((CurveSegment*)s)->SetLine(V2(a), V2(b)); }
+EXPORT void CS(CurveSegment_SetArc)(void* s, void* a, void* m, void* b) { if (given(a, m, b)) ((CurveSegment*)s)->SetArc(V2(a), V2(m), V2(b)); }
+EXPORT void CS(CurveSegment_SetCircle)(void* s, void* o, double r) { CHECK(o); ((CurveSegment*)s)->SetCircle(V2(o), r); }
+EXPORT void CS(CurveSegment_SetSpline)(void* s, void* v, void* a, void* b) { if (given(v, a, b)) ((CurveSegment*)s)->SetSpline(*(vecGeVec2*)v, V2(a), V2(b)); }
+EXPORT void CS(CurveSegment_SetSplineTangent)(void* s, void* v) { CHECK(v); ((CurveSegment*)s)->m_tangents = *(vecGeVec2*)v; }
+EXPORT void CS(CurveSegment_SetEmpty)(void* s) { ((CurveSegment*)s)->SetEmpty(); }
+EXPORT unsigned int CS(CurveSegment_IsEmpty)(void* s) { return ((CurveSegment*)s)->IsEmpty(); }
+EXPORT void CS(CurveSegment_GetLine)(void* s, void* a, void* b) { if (given(a, b)) { V2(a) = pt(s, 0); V2(b) = pt(s, 1); } }
+EXPORT void CS(CurveSegment_GetArc)(void* s, void* a, void* m, void* b) { if (given(a, m, b)) { V2(a) = pt(s, 0); V2(m) = pt(s, 1); V2(b) = pt(s, 2); } }
+EXPORT void CS(CurveSegment_GetCircle)(void* s, void* o, double* r) { if (given(o, r)) { V2(o) = pt(s, 0); *r = ((CurveSegment*)s)->m_rad; } }
+EXPORT void CS(CurveSegment_GetSpline)(void* s, void* v, void* a, void* b) { CurveSegment* c = (CurveSegment*)s; if (given(v, a, b)) { *(vecGeVec2*)v = c->m_pts; V2(a) = c->m_startTan; V2(b) = c->m_endTan; } }
+EXPORT void CS(CurveSegment_GetSplineTangent)(void* s, void* v) { CHECK(v); *(vecGeVec2*)v = ((CurveSegment*)s)->m_tangents; }
+EXPORT void* CS(CurveSegment_GetStartPt)(void* s) { return new BcGeVec2(((CurveSegment*)s)->GetStartPt()); }
+EXPORT void* CS(CurveSegment_GetEndPt)(void* s) { return new BcGeVec2(((CurveSegment*)s)->GetEndPt()); }
+EXPORT unsigned int CS(CurveSegment_hasSplineTangent)(void* s) { return ((CurveSegment*)s)->hasSplineTangent(); }
+EXPORT void* CS(CurveSegment_GetHydrProperties)(void* s) { return &((CurveSegment*)s)->m_properties; }
+EXPORT void CS(CurveSegment_SetHydrProperties)(void* s, void* p) { CHECK(p); ((CurveSegment*)s)->m_properties = *(HydrProperties*)p; }
+
+EXPORT void* CS(new_Mid2dCurveGroup)() { return new Mid2dCurveGroup(); }
+EXPORT void CS(delete_Mid2dCurveGroup)(void* s) { delete (Mid2dCurveGroup*)s; }
+EXPORT void CS(Mid2dCurveGroup_SetEmpty)(void* s) { ((Mid2dCurveGroup*)s)->SetEmpty(); }
+EXPORT unsigned int CS(Mid2dCurveGroup_IsEmpty)(void* s) { return ((Mid2dCurveGroup*)s)->IsEmpty(); }
+// Set copies the caller's part in; Get hands out the group's own.
+#define PART(N, m) \
+  EXPORT void CS(Mid2dCurveGroup_Set##N##CurveSegment)(void* s, void* p) { CHECK(p); auto& x = ((Mid2dCurveGroup*)s)->m; x = *(decltype(&x))p; } \
+  EXPORT void* CS(Mid2dCurveGroup_Get##N##CurveSegment)(void* s) { return &((Mid2dCurveGroup*)s)->m; }
+PART(Circle, m_circle)
+PART(TopLine, m_topLine)
+PART(Conner, m_conner)
+PART(Spline, m_spline)
+PART(Left, m_left)
+PART(Right, m_right)
+
+// std::map<std::string, std::string>, which the C# side walks by key through a heap iterator.
+typedef std::map<std::string, std::string> mapString;
+#define MAP ((mapString*)s)
+EXPORT void* CS(new_mapString__SWIG_0)() { return new mapString(); }
+EXPORT void* CS(new_mapString__SWIG_1)(void* o) { CHECK(o, nullptr); return new mapString(*(mapString*)o); }
+EXPORT void CS(delete_mapString)(void* s) { delete MAP; }
+EXPORT unsigned int CS(mapString_size)(void* s) { return (unsigned int)MAP->size(); }
+EXPORT unsigned int CS(mapString_empty)(void* s) { return MAP->empty(); }
+EXPORT void CS(mapString_Clear)(void* s) { MAP->clear(); }
+EXPORT char* CS(mapString_getitem)(void* s, const char* k) {
+  CHECK_STR(k, nullptr);
+  auto it = MAP->find(k);
+  if (it != MAP->end()) return dupString(it->second);
+  raiseArgumentOutOfRange("key not found", "key");
+  return nullptr;
+}
+EXPORT void CS(mapString_setitem)(void* s, const char* k, const char* v) { CHECK_STR(k); CHECK_STR(v); (*MAP)[k] = v; }
+EXPORT unsigned int CS(mapString_ContainsKey)(void* s, const char* k) { CHECK_STR(k, 0); return MAP->count(k); }
+EXPORT void CS(mapString_Add)(void* s, const char* k, const char* v) { CHECK_STR(k); CHECK_STR(v); if (!MAP->emplace(k, v).second) raiseArgumentOutOfRange("key already exists", "key"); }
+EXPORT unsigned int CS(mapString_Remove)(void* s, const char* k) { CHECK_STR(k, 0); return MAP->erase(k); }
+EXPORT void* CS(mapString_create_iterator_begin)(void* s) { return new mapString::iterator(MAP->begin()); }
+EXPORT char* CS(mapString_get_next_key)(void* s, void* it) { return dupString((*(mapString::iterator*)it)++->first); }
+EXPORT void CS(mapString_destroy_iterator)(void* s, void* it) { delete (mapString::iterator*)it; }
+
+// std::pair of two strings: N the pair, S the string, C its character, CHK its null check, DUP its copy.
+#define PAIR(N, S, C, CHK, DUP) \
+  typedef std::pair<S, S> N; \
+  EXPORT void* CS(new_##N##__SWIG_0)() { return new N(); } \
+  EXPORT void* CS(new_##N##__SWIG_1)(const C* a, const C* b) { CHK(a, nullptr); CHK(b, nullptr); return new N(a, b); } \
+  EXPORT void* CS(new_##N##__SWIG_2)(void* o) { CHECK(o, nullptr); return new N(*(N*)o); } \
+  EXPORT void CS(delete_##N)(void* s) { delete (N*)s; } \
+  EXPORT C* CS(N##_first_get)(void* s) { return DUP(((N*)s)->first); } \
+  EXPORT C* CS(N##_second_get)(void* s) { return DUP(((N*)s)->second); } \
+  EXPORT void CS(N##_first_set)(void* s, const C* v) { CHK(v); ((N*)s)->first = v; } \
+  EXPORT void CS(N##_second_set)(void* s, const C* v) { CHK(v); ((N*)s)->second = v; }
+PAIR(pairString, std::string, char, CHECK_STR, dupString)
+PAIR(pairWString, wstring16, char16_t, CHECK_WSTR, dupWString)
