@@ -187,12 +187,13 @@ public:
     Obj* m = one(MID);
     if (!m) m = &add(MID, 0, newGuid());
     size_t n = s.size();
+    double R0 = out.Params()[0];
     std::vector<double> r(n), phi(n);
     std::vector<BcGePoint>& p = m->spline.m_controlPts;
     p.clear();
     for (size_t k = 0; k < n; ++k) {
       phi[k] = 2 * osg::PI * k / n;
-      r[k] = out.Params()[0] + s[k]->curve->GetH() / 2;
+      r[k] = R0 + s[k]->curve->GetH() / 2;
       p.push_back(BcGePoint(r[k] * std::cos(phi[k]), r[k] * std::sin(phi[k]), 0));
     }
     BcGeVec3 a = p[1] - p[0], b = p[n - 1] - p[n - 2];
@@ -231,7 +232,7 @@ public:
 static void describe(std::ostream& f, const Obj& o) {
   static const char* kinds[] = {"plain", "sp", "arc"};
   const HydrGeomSplineParam& s = o.spline;
-  f << (o.type == WATER ? "water_body " : "thickness_body ") << toUtf8(o.guid()) << " colour " << o.props.GetRad() << ' '
+  f << (o.type == WATER ? "water_body " : "thickness_body ") << toUtf8(o.guid()) << "\ncolour " << o.props.GetRad() << ' '
     << o.props.GetGreen() << ' ' << o.props.GetBlue() << ' ' << o.props.GetAlpha() << '\n';
   for (const BcGePoint& p : s.m_controlPts) f << "control_point " << p.x() << ' ' << p.y() << ' ' << p.z() << '\n';
   f << "start_tangent " << s.m_startTan.x() << ' ' << s.m_startTan.y() << "\nend_tangent " << s.m_endTan.x() << ' '
@@ -272,7 +273,7 @@ static unsigned save(const char* path, int type, const Obj* a, const Obj* b) {
 }
 
 #define V ((CDisplayView*)self)
-#define PT(p) (*(LT_PtInt2D*)p)
+#define PT(p) (*(LT_PtInt2D*)(p))
 
 EXPORT void* CS(new_CDisplayView)() { return new CDisplayView(); }
 EXPORT void CS(delete_CDisplayView)(void* self) { delete V; }
