@@ -203,6 +203,15 @@ public class HydrGeomTests {
     var wideCopy = new pairWString(wide);
     wide.first = "変更";
     Assert.Equal(("変更", "Größe", "𝄞 clef"), (wide.first, wide.second, wideCopy.first));
+
+    var names = new vecString();
+    names.Add("Größe");
+    var wideNames = new vecWString();
+    wideNames.Add("𝄞");
+    wideNames.Add("b");
+    Assert.Equal((1, "Größe", 2, "𝄞"), (names.Count, names[0], wideNames.Count, wideNames[0]));
+    Assert.Throws<ArgumentOutOfRangeException>(() => names[1]);
+    Assert.Throws<ArgumentOutOfRangeException>(() => wideNames[-1]);
   }
 
   [Fact]
