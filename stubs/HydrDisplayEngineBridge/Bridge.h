@@ -154,3 +154,10 @@ private:
 } // namespace BcGeom
 
 using namespace BcGeom;
+
+// The containers that callers hand in and read back (Containers.cpp).
+typedef std::vector<BcGePoint> vecGePoint;
+typedef std::vector<unsigned int> vecUInt;
+typedef std::vector<double> vecDouble;
+typedef std::vector<std::string> vecString;
+typedef std::vector<wstring16> vecWString;

@@ -8,12 +8,6 @@ template <class V> static bool inRange(void* self, int index) {
   return false;
 }
 
-typedef std::vector<BcGePoint> vecGePoint;
-typedef std::vector<unsigned int> vecUInt;
-typedef std::vector<double> vecDouble;
-typedef std::vector<std::string> vecString;
-typedef std::vector<wstring16> vecWString;
-
 EXPORT void* CS(new_vecGePoint__SWIG_0)() { return new vecGePoint(); }
 EXPORT void CS(delete_vecGePoint)(void* self) { delete (vecGePoint*)self; }
 EXPORT unsigned int CS(vecGePoint_size)(void* self) { return (unsigned int)((vecGePoint*)self)->size(); }

@@ -36,7 +36,6 @@ enum { VOLUTE, OUTER, MID, WATER, THICK };  // TopoTypeDisplay, in its member or
 // Direction and up of VIEWDIRECT's front, back, top, bottom, left, right and iso views.
 static const double DIRS[7][6] = {{0, 1, 0, 0, 0, 1}, {0, -1, 0, 0, 0, 1}, {0, 0, -1, 0, 1, 0}, {0, 0, 1, 0, -1, 0},
                                   {1, 0, 0, 0, 0, 1}, {-1, 0, 0, 0, 0, 1}, {-1, 1, -1, -1, 1, 2}};
-typedef std::vector<wstring16> vecWString;
 
 // One object of the model: a volute curve, a section's outer section curve (no GUID), the mid curve or
 // a body.

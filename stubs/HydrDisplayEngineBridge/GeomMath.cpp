@@ -107,8 +107,8 @@ EXPORT void CS(BcGePlane_SetPlaneReferNor)(void* s, void* v) { CHECK(v); PL(s).S
 EXPORT void CS(BcGePlane_GetPlaneCenterPt)(void* s, void* p) { CHECK(p); PL(s).GetPlaneCenterPt(PT(p)); }
 EXPORT void CS(BcGePlane_SetPlaneCenterPt)(void* s, void* p) { CHECK(p); PL(s).SetPlaneCenterPt(PT(p)); }
 EXPORT void CS(BcGePlane_buildPlaneByThreePoints)(void* s, void* a, void* b, void* c) { CHECK(a && b && c); PL(s).buildPlaneByThreePoints(PT(a), PT(b), PT(c)); }
-EXPORT void CS(BcGePlane_buildPlaneByPoints)(void* s, void* v) { CHECK(v); PL(s).buildPlaneByPoints(*(std::vector<BcGePoint>*)v); }
-EXPORT void CS(BcGePlane_buildPlaneByIndexPoints)(void* s, void* i, void* v) { CHECK(i && v); PL(s).buildPlaneByIndexPoints(*(std::vector<unsigned>*)i, *(std::vector<BcGePoint>*)v); }
+EXPORT void CS(BcGePlane_buildPlaneByPoints)(void* s, void* v) { CHECK(v); PL(s).buildPlaneByPoints(*(vecGePoint*)v); }
+EXPORT void CS(BcGePlane_buildPlaneByIndexPoints)(void* s, void* i, void* v) { CHECK(i && v); PL(s).buildPlaneByIndexPoints(*(vecUInt*)i, *(vecGePoint*)v); }
 EXPORT void CS(BcGePlane_buildVerticalPlane)(void* s, void* a, void* b) { CHECK(a && b); PL(s).buildVerticalPlane(PT(a), PT(b)); }
 EXPORT void* CS(BcGePlane_computeCenter)(void* s, void* a, void* b) { CHECK(a && b, 0); return new BcGePoint(PL(s).computeCenter(PL(a), PL(b))); }
 EXPORT double CS(BcGePlane_Point2PlaneDist)(void* s, void* p) { CHECK(p, 0); return PL(s).Point2PlaneDist(PT(p)); }
@@ -117,7 +117,7 @@ EXPORT void* CS(BcGePlane_PlaneIntersectLine)(void* s, void* p, void* v) { CHECK
 LIFE(BcGeTransf)
 EXPORT void* CS(new_BcGeTransf__SWIG_1)(void* m) { CHECK(m, 0); return new BcGeTransf(MX(m)); }
 EXPORT void CS(BcGeTransf_inverse)(void* s) { TF(s).inverse(); }
-EXPORT void CS(BcGeTransf_GetMatix)(void* s, void* v) { CHECK(v); TF(s).GetMatix(*(std::vector<double>*)v); }
+EXPORT void CS(BcGeTransf_GetMatix)(void* s, void* v) { CHECK(v); TF(s).GetMatix(*(vecDouble*)v); }
 EXPORT void CS(BcGeTransf_CoordinateTransf)(void* s, void* o, void* x, void* y, void* z) { CHECK(o && x && y && z); TF(s).CoordinateTransf(PT(o), VC(x), VC(y), VC(z)); }
 EXPORT void CS(BcGeTransf_CoordinateTransfXY)(void* s, void* o, void* x, void* y) { CHECK(o && x && y); TF(s).CoordinateTransfXY(PT(o), VC(x), VC(y)); }
 EXPORT void CS(BcGeTransf_CoordinateTransfXZ)(void* s, void* o, void* x, void* z) { CHECK(o && x && z); TF(s).CoordinateTransfXZ(PT(o), VC(x), VC(z)); }

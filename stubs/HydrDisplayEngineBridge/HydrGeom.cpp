@@ -5,15 +5,6 @@
 #include <map>
 #include <memory>
 
-typedef std::vector<BcGePoint> vecGePoint;
-
-// True when every pointer the caller handed in is set; otherwise raises ArgumentNullException.
-template <class... P> static bool given(P*... p) {
-  if ((... && p)) return true;
-  raiseArgumentNull("null argument");
-  return false;
-}
-
 EXPORT void* CS(new_HydrProperties__SWIG_0)() { return new HydrProperties(); }
 EXPORT void* CS(new_HydrProperties__SWIG_1)(void* o) { CHECK(o, nullptr); return new HydrProperties(*(HydrProperties*)o); }
 EXPORT void CS(delete_HydrProperties)(void* s) { delete (HydrProperties*)s; }
@@ -22,7 +13,7 @@ EXPORT char16_t* CS(HydrProperties_GetShapeGuid)(void* s) { return dupWString(((
 EXPORT void CS(HydrProperties_SetShapeGuid)(void* s, const char16_t* g) { CHECK_WSTR(g); ((HydrProperties*)s)->SetShapeGuid(g); }
 EXPORT void CS(HydrProperties_SetShapeColor__SWIG_0)(void* s, int r, int g, int b, int a) { ((HydrProperties*)s)->SetShapeColor(r, g, b, a); }
 EXPORT void CS(HydrProperties_SetShapeColor__SWIG_1)(void* s, int r, int g, int b) { ((HydrProperties*)s)->SetShapeColor(r, g, b); }
-EXPORT void CS(HydrProperties_GetShapeColor)(void* s, int* r, int* g, int* b, int* a) { if (given(r, g, b, a)) ((HydrProperties*)s)->GetShapeColor(*r, *g, *b, *a); }
+EXPORT void CS(HydrProperties_GetShapeColor)(void* s, int* r, int* g, int* b, int* a) { CHECK(r && g && b && a); ((HydrProperties*)s)->GetShapeColor(*r, *g, *b, *a); }
 EXPORT int CS(HydrProperties_GetRad)(void* s) { return ((HydrProperties*)s)->GetRad(); }
 EXPORT int CS(HydrProperties_GetGreen)(void* s) { return ((HydrProperties*)s)->GetGreen(); }
 EXPORT int CS(HydrProperties_GetBlue)(void* s) { return ((HydrProperties*)s)->GetBlue(); }
@@ -63,15 +54,15 @@ EXPORT void* CS(HydrGeomCircleSection_SWIGUpcast)(void* p) { return (HydrGeomCur
 CURVE(HydrGeomSection)
 EXPORT void* CS(new_HydrGeomSection__SWIG_1)(double gl, double gr, double h, double ro, double rl, double rr, double bw) { return new HydrGeomSection(gl, gr, h, ro, rl, rr, bw); }
 EXPORT void CS(HydrGeomSection_SetGeomSection)(void* s, double gl, double gr, double h, double ro, double rl, double rr, double bw) { ((HydrGeomSection*)s)->SetGeomSection(gl, gr, h, ro, rl, rr, bw); }
-EXPORT void CS(HydrGeomSection_GetGeomSection)(void* s, double* gl, double* gr, double* h, double* ro, double* rl, double* rr, double* bw) { if (given(gl, gr, h, ro, rl, rr, bw)) ((HydrGeomSection*)s)->GetGeomSection(*gl, *gr, *h, *ro, *rl, *rr, *bw); }
-EXPORT unsigned int CS(HydrGeomSection_GetGeomGama)(void* s, double* gl, double* gr) { return given(gl, gr) && ((HydrGeomSection*)s)->GetGeomGama(*gl, *gr); }
+EXPORT void CS(HydrGeomSection_GetGeomSection)(void* s, double* gl, double* gr, double* h, double* ro, double* rl, double* rr, double* bw) { CHECK(gl && gr && h && ro && rl && rr && bw); ((HydrGeomSection*)s)->GetGeomSection(*gl, *gr, *h, *ro, *rl, *rr, *bw); }
+EXPORT unsigned int CS(HydrGeomSection_GetGeomGama)(void* s, double* gl, double* gr) { CHECK(gl && gr, 0); return ((HydrGeomSection*)s)->GetGeomGama(*gl, *gr); }
 EXPORT double CS(HydrGeomSection_GetBaseWidth)(void* s) { return ((HydrGeomSection*)s)->GetBaseWidth(); }
 EXPORT double CS(HydrGeomSection_GetH)(void* s) { return ((HydrGeomSection*)s)->GetH(); }
 
 CURVE(BcIfcGeomArc)
 EXPORT void* CS(new_BcIfcGeomArc__SWIG_1)(double r, double a, double b) { return new BcIfcGeomArc(r, a, b); }
 EXPORT void CS(BcIfcGeomArc_SetIfcGeomArc)(void* s, double r, double a, double b) { ((BcIfcGeomArc*)s)->SetIfcGeomArc(r, a, b); }
-EXPORT void CS(BcIfcGeomArc_GetIfcGeomArc)(void* s, double* r, double* a, double* b) { if (given(r, a, b)) ((BcIfcGeomArc*)s)->GetIfcGeomArc(*r, *a, *b); }
+EXPORT void CS(BcIfcGeomArc_GetIfcGeomArc)(void* s, double* r, double* a, double* b) { CHECK(r && a && b); ((BcIfcGeomArc*)s)->GetIfcGeomArc(*r, *a, *b); }
 
 CURVE(BcIfcGeomCircle)
 EXPORT void* CS(new_BcIfcGeomCircle__SWIG_1)(double r) { return new BcIfcGeomCircle(r); }
@@ -81,17 +72,17 @@ EXPORT void CS(BcIfcGeomCircle_GetIfcGeomCircle)(void* s, double* r) { CHECK(r);
 CURVE(BcIfcGeomEllipse)
 EXPORT void* CS(new_BcIfcGeomEllipse__SWIG_1)(double r1, double r2) { return new BcIfcGeomEllipse(r1, r2); }
 EXPORT void CS(BcIfcGeomEllipse_SetIfcGeomEllipse)(void* s, double r1, double r2) { ((BcIfcGeomEllipse*)s)->SetIfcGeomEllipse(r1, r2); }
-EXPORT void CS(BcIfcGeomEllipse_GetIfcGeomEllipse)(void* s, double* r1, double* r2) { if (given(r1, r2)) ((BcIfcGeomEllipse*)s)->GetIfcGeomEllipse(*r1, *r2); }
+EXPORT void CS(BcIfcGeomEllipse_GetIfcGeomEllipse)(void* s, double* r1, double* r2) { CHECK(r1 && r2); ((BcIfcGeomEllipse*)s)->GetIfcGeomEllipse(*r1, *r2); }
 
 CURVE(BcIfcGeomEllipseArc)
 EXPORT void* CS(new_BcIfcGeomEllipseArc__SWIG_1)(double r1, double r2, double a, double b) { return new BcIfcGeomEllipseArc(r1, r2, a, b); }
 EXPORT void CS(BcIfcGeomEllipseArc_SetIfcGeomEllipseArc)(void* s, double r1, double r2, double a, double b) { ((BcIfcGeomEllipseArc*)s)->SetIfcGeomEllipseArc(r1, r2, a, b); }
-EXPORT void CS(BcIfcGeomEllipseArc_GetIfcGeomEllipseArc)(void* s, double* r1, double* r2, double* a, double* b) { if (given(r1, r2, a, b)) ((BcIfcGeomEllipseArc*)s)->GetIfcGeomEllipseArc(*r1, *r2, *a, *b); }
+EXPORT void CS(BcIfcGeomEllipseArc_GetIfcGeomEllipseArc)(void* s, double* r1, double* r2, double* a, double* b) { CHECK(r1 && r2 && a && b); ((BcIfcGeomEllipseArc*)s)->GetIfcGeomEllipseArc(*r1, *r2, *a, *b); }
 
 CURVE(BcIfcGeomLine)
-EXPORT void* CS(new_BcIfcGeomLine__SWIG_1)(void* p1, void* p2) { return given(p1, p2) ? new BcIfcGeomLine(*(BcGePoint*)p1, *(BcGePoint*)p2) : nullptr; }
-EXPORT void CS(BcIfcGeomLine_SetIfcGeomLine)(void* s, void* p1, void* p2) { if (given(p1, p2)) ((BcIfcGeomLine*)s)->SetIfcGeomLine(*(BcGePoint*)p1, *(BcGePoint*)p2); }
-EXPORT void CS(BcIfcGeomLine_GetIfcGeomLine)(void* s, void* p1, void* p2) { if (given(p1, p2)) ((BcIfcGeomLine*)s)->GetIfcGeomLine(*(BcGePoint*)p1, *(BcGePoint*)p2); }
+EXPORT void* CS(new_BcIfcGeomLine__SWIG_1)(void* p1, void* p2) { CHECK(p1 && p2, nullptr); return new BcIfcGeomLine(*(BcGePoint*)p1, *(BcGePoint*)p2); }
+EXPORT void CS(BcIfcGeomLine_SetIfcGeomLine)(void* s, void* p1, void* p2) { CHECK(p1 && p2); ((BcIfcGeomLine*)s)->SetIfcGeomLine(*(BcGePoint*)p1, *(BcGePoint*)p2); }
+EXPORT void CS(BcIfcGeomLine_GetIfcGeomLine)(void* s, void* p1, void* p2) { CHECK(p1 && p2); ((BcIfcGeomLine*)s)->GetIfcGeomLine(*(BcGePoint*)p1, *(BcGePoint*)p2); }
 
 CURVE(BcIfcGeomPolyline)
 EXPORT void* CS(new_BcIfcGeomPolyline__SWIG_1)(void* v) { CHECK(v, nullptr); return new BcIfcGeomPolyline(*(vecGePoint*)v); }
@@ -168,17 +159,17 @@ EXPORT void CS(HydrGeomCurveOuter_SetHydrProperties)(void* s, void* p) { CHECK(p
 OUTER(HydrGeomOuterA)
 EXPORT void* CS(new_HydrGeomOuterA__SWIG_1)(double r1, double h1, double r2, double h2, double d, double l, double f) { return new HydrGeomOuterA(r1, h1, r2, h2, d, l, f); }
 EXPORT void CS(HydrGeomOuterA_SetHydrGeomOuterA)(void* s, double r1, double h1, double r2, double h2, double d, double l, double f) { ((HydrGeomOuterA*)s)->SetHydrGeomOuterA(r1, h1, r2, h2, d, l, f); }
-EXPORT void CS(HydrGeomOuterA_GetHydrGeomOuterA)(void* s, double* r1, double* h1, double* r2, double* h2, double* d, double* l, double* f) { if (given(r1, h1, r2, h2, d, l, f)) ((HydrGeomOuterA*)s)->GetHydrGeomOuterA(*r1, *h1, *r2, *h2, *d, *l, *f); }
+EXPORT void CS(HydrGeomOuterA_GetHydrGeomOuterA)(void* s, double* r1, double* h1, double* r2, double* h2, double* d, double* l, double* f) { CHECK(r1 && h1 && r2 && h2 && d && l && f); ((HydrGeomOuterA*)s)->GetHydrGeomOuterA(*r1, *h1, *r2, *h2, *d, *l, *f); }
 
 OUTER(HydrGeomOuterB)
 EXPORT void* CS(new_HydrGeomOuterB__SWIG_1)(double r1, double h1, double r2, double d, double l, double a, double f) { return new HydrGeomOuterB(r1, h1, r2, d, l, a, f); }
 EXPORT void CS(HydrGeomOuterB_SetHydrGeomOuterB)(void* s, double r1, double h1, double r2, double d, double l, double a, double f) { ((HydrGeomOuterB*)s)->SetHydrGeomOuterB(r1, h1, r2, d, l, a, f); }
-EXPORT void CS(HydrGeomOuterB_GetHydrGeomOuterB)(void* s, double* r1, double* h1, double* r2, double* d, double* l, double* a, double* f) { if (given(r1, h1, r2, d, l, a, f)) ((HydrGeomOuterB*)s)->GetHydrGeomOuterB(*r1, *h1, *r2, *d, *l, *a, *f); }
+EXPORT void CS(HydrGeomOuterB_GetHydrGeomOuterB)(void* s, double* r1, double* h1, double* r2, double* d, double* l, double* a, double* f) { CHECK(r1 && h1 && r2 && d && l && a && f); ((HydrGeomOuterB*)s)->GetHydrGeomOuterB(*r1, *h1, *r2, *d, *l, *a, *f); }
 
 OUTER(HydrGeomOuterC)
 EXPORT void* CS(new_HydrGeomOuterC__SWIG_1)(double d, double l, double a, double f) { return new HydrGeomOuterC(d, l, a, f); }
 EXPORT void CS(HydrGeomOuterC_SetHydrGeomOuterC)(void* s, double d, double l, double a, double f) { ((HydrGeomOuterC*)s)->SetHydrGeomOuterC(d, l, a, f); }
-EXPORT void CS(HydrGeomOuterC_GetHydrGeomOuterC)(void* s, double* d, double* l, double* a, double* f) { if (given(d, l, a, f)) ((HydrGeomOuterC*)s)->GetHydrGeomOuterC(*d, *l, *a, *f); }
+EXPORT void CS(HydrGeomOuterC_GetHydrGeomOuterC)(void* s, double* d, double* l, double* a, double* f) { CHECK(d && l && a && f); ((HydrGeomOuterC*)s)->GetHydrGeomOuterC(*d, *l, *a, *f); }
 
 EXPORT void* CS(CreateGeomCurveOuter)(int type) {
   switch (type) {
@@ -195,23 +186,23 @@ static BcGeVec2 pt(void* s, size_t i) { const vecGeVec2& p = ((CurveSegment*)s)-
 #define V2(p) (*(BcGeVec2*)p)
 
 EXPORT void* CS(new_CurveSegment__SWIG_0)() { return new CurveSegment(); }
-EXPORT void* CS(new_CurveSegment__SWIG_1)(void* a, void* b) { if (!given(a, b)) return nullptr; CurveSegment* c = new CurveSegment(); c->SetLine(V2(a), V2(b)); return c; }
-EXPORT void* CS(new_CurveSegment__SWIG_2)(void* a, void* m, void* b) { if (!given(a, m, b)) return nullptr; CurveSegment* c = new CurveSegment(); c->SetArc(V2(a), V2(m), V2(b)); return c; }
+EXPORT void* CS(new_CurveSegment__SWIG_1)(void* a, void* b) { CHECK(a && b, nullptr); CurveSegment* c = new CurveSegment(); c->SetLine(V2(a), V2(b)); return c; }
+EXPORT void* CS(new_CurveSegment__SWIG_2)(void* a, void* m, void* b) { CHECK(a && m && b, nullptr); CurveSegment* c = new CurveSegment(); c->SetArc(V2(a), V2(m), V2(b)); return c; }
 EXPORT void* CS(new_CurveSegment__SWIG_3)(void* o, double r) { CHECK(o, nullptr); CurveSegment* c = new CurveSegment(); c->SetCircle(V2(o), r); return c; }
-EXPORT void* CS(new_CurveSegment__SWIG_4)(void* v, void* a, void* b) { if (!given(v, a, b)) return nullptr; CurveSegment* c = new CurveSegment(); c->SetSpline(*(vecGeVec2*)v, V2(a), V2(b)); return c; }
+EXPORT void* CS(new_CurveSegment__SWIG_4)(void* v, void* a, void* b) { CHECK(v && a && b, nullptr); CurveSegment* c = new CurveSegment(); c->SetSpline(*(vecGeVec2*)v, V2(a), V2(b)); return c; }
 EXPORT void CS(delete_CurveSegment)(void* s) { delete (CurveSegment*)s; }
 EXPORT int CS(CurveSegment_GetCurveSegmentType)(void* s) { return ((CurveSegment*)s)->m_type; }
-EXPORT void CS(CurveSegment_SetLine)(void* s, void* a, void* b) { if (given(a, b)) ((CurveSegment*)s)->SetLine(V2(a), V2(b)); }
-EXPORT void CS(CurveSegment_SetArc)(void* s, void* a, void* m, void* b) { if (given(a, m, b)) ((CurveSegment*)s)->SetArc(V2(a), V2(m), V2(b)); }
+EXPORT void CS(CurveSegment_SetLine)(void* s, void* a, void* b) { CHECK(a && b); ((CurveSegment*)s)->SetLine(V2(a), V2(b)); }
+EXPORT void CS(CurveSegment_SetArc)(void* s, void* a, void* m, void* b) { CHECK(a && m && b); ((CurveSegment*)s)->SetArc(V2(a), V2(m), V2(b)); }
 EXPORT void CS(CurveSegment_SetCircle)(void* s, void* o, double r) { CHECK(o); ((CurveSegment*)s)->SetCircle(V2(o), r); }
-EXPORT void CS(CurveSegment_SetSpline)(void* s, void* v, void* a, void* b) { if (given(v, a, b)) ((CurveSegment*)s)->SetSpline(*(vecGeVec2*)v, V2(a), V2(b)); }
+EXPORT void CS(CurveSegment_SetSpline)(void* s, void* v, void* a, void* b) { CHECK(v && a && b); ((CurveSegment*)s)->SetSpline(*(vecGeVec2*)v, V2(a), V2(b)); }
 EXPORT void CS(CurveSegment_SetSplineTangent)(void* s, void* v) { CHECK(v); ((CurveSegment*)s)->m_tangents = *(vecGeVec2*)v; }
 EXPORT void CS(CurveSegment_SetEmpty)(void* s) { ((CurveSegment*)s)->SetEmpty(); }
 EXPORT unsigned int CS(CurveSegment_IsEmpty)(void* s) { return ((CurveSegment*)s)->IsEmpty(); }
-EXPORT void CS(CurveSegment_GetLine)(void* s, void* a, void* b) { if (given(a, b)) { V2(a) = pt(s, 0); V2(b) = pt(s, 1); } }
-EXPORT void CS(CurveSegment_GetArc)(void* s, void* a, void* m, void* b) { if (given(a, m, b)) { V2(a) = pt(s, 0); V2(m) = pt(s, 1); V2(b) = pt(s, 2); } }
-EXPORT void CS(CurveSegment_GetCircle)(void* s, void* o, double* r) { if (given(o, r)) { V2(o) = pt(s, 0); *r = ((CurveSegment*)s)->m_rad; } }
-EXPORT void CS(CurveSegment_GetSpline)(void* s, void* v, void* a, void* b) { CurveSegment* c = (CurveSegment*)s; if (given(v, a, b)) { *(vecGeVec2*)v = c->m_pts; V2(a) = c->m_startTan; V2(b) = c->m_endTan; } }
+EXPORT void CS(CurveSegment_GetLine)(void* s, void* a, void* b) { CHECK(a && b); V2(a) = pt(s, 0); V2(b) = pt(s, 1); }
+EXPORT void CS(CurveSegment_GetArc)(void* s, void* a, void* m, void* b) { CHECK(a && m && b); V2(a) = pt(s, 0); V2(m) = pt(s, 1); V2(b) = pt(s, 2); }
+EXPORT void CS(CurveSegment_GetCircle)(void* s, void* o, double* r) { CHECK(o && r); V2(o) = pt(s, 0); *r = ((CurveSegment*)s)->m_rad; }
+EXPORT void CS(CurveSegment_GetSpline)(void* s, void* v, void* a, void* b) { CurveSegment* c = (CurveSegment*)s; CHECK(v && a && b); *(vecGeVec2*)v = c->m_pts; V2(a) = c->m_startTan; V2(b) = c->m_endTan; }
 EXPORT void CS(CurveSegment_GetSplineTangent)(void* s, void* v) { CHECK(v); *(vecGeVec2*)v = ((CurveSegment*)s)->m_tangents; }
 EXPORT void* CS(CurveSegment_GetStartPt)(void* s) { return new BcGeVec2(((CurveSegment*)s)->GetStartPt()); }
 EXPORT void* CS(CurveSegment_GetEndPt)(void* s) { return new BcGeVec2(((CurveSegment*)s)->GetEndPt()); }
