@@ -47,8 +47,8 @@ char16_t* dupWString(const wstring16& s) {
 }
 
 std::string newGuid() {
-  static std::random_device device;
-  static std::mt19937_64 engine(((uint64_t)device() << 32) ^ device());
+  thread_local std::random_device device;
+  thread_local std::mt19937_64 engine(((uint64_t)device() << 32) ^ device());
   static const char* digits = "0123456789abcdef";
   std::string guid;
   for (int i = 0; i < 32; ++i) {

@@ -231,6 +231,7 @@ public:
 static void describe(std::ostream& f, const Obj& o) {
   static const char* kinds[] = {"plain", "sp", "arc"};
   const HydrGeomSplineParam& s = o.spline;
+  f.precision(15);
   f << (o.type == WATER ? "water_body " : "thickness_body ") << toUtf8(o.guid()) << "\ncolour " << o.props.GetRad() << ' '
     << o.props.GetGreen() << ' ' << o.props.GetBlue() << ' ' << o.props.GetAlpha() << '\n';
   for (const BcGePoint& p : s.m_controlPts) f << "control_point " << p.x() << ' ' << p.y() << ' ' << p.z() << '\n';
@@ -288,7 +289,7 @@ EXPORT void CS(CDisplayView_SetBackgroundColor__SWIG_1)(void* self, unsigned int
 EXPORT void CS(CDisplayView_FitAll3DViews)(void* self, unsigned int) { V->fitAll(); }
 EXPORT void CS(CDisplayView_Update3DViews)(void*, unsigned int) {}
 EXPORT void CS(CDisplayView_SetSelectMode)(void* self, int mode) { V->selectMode = mode; }
-EXPORT void CS(CDisplayView_SetViewDirect)(void* self, int v) { V->setDirect(v); }
+EXPORT void CS(CDisplayView_SetViewDirect)(void* self, int v) { if (V->view3D) V->setDirect(v); }
 EXPORT void CS(CDisplayView_ScreenData2PointData)(void* self, void* s, void* a, void* b) {
   CHECK(s); CHECK(a); CHECK(b);
   osg::Vec3d p = V->centre + V->px(PT(s)) * V->scale, d = V->dir * (VIEW_W * V->scale);

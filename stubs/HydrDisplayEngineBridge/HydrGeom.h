@@ -5,6 +5,7 @@
 
 #include "Bridge.h"
 
+#include <algorithm>
 #include <cmath>
 
 enum HydrCurveType { EHydrGeomSection, EHydrGeomCircleSection, EHydrGeomArc, EHydrGeomCircle, EHydrGeomEllipse, EHydrGeomEllipseArc, EHydrGeomLine, EHydrGeomPolyline };
@@ -113,6 +114,8 @@ public:
   void GetIfcGeomArc(double& rad, double& start, double& end) const { rad = m_rad; start = m_start; end = m_end; }
   bool IsClosed() const override { return sweepsWholeTurn(m_start, m_end); }
   HydrCurveType GetHydrCurveType() const override { return EHydrGeomArc; }
+  double GetBaseWidth() const override { return 2 * m_rad; }
+  double GetH() const override { return 2 * m_rad; }
   std::vector<double> Params() const override { return {m_rad, m_start, m_end}; }
   HydrGeomCurve* Clone() const override { return new BcIfcGeomArc(*this); }
 protected:
@@ -163,6 +166,8 @@ public:
   void GetIfcGeomEllipseArc(double& rad1, double& rad2, double& start, double& end) const { rad1 = m_rad1; rad2 = m_rad2; start = m_start; end = m_end; }
   bool IsClosed() const override { return sweepsWholeTurn(m_start, m_end); }
   HydrCurveType GetHydrCurveType() const override { return EHydrGeomEllipseArc; }
+  double GetBaseWidth() const override { return 2 * m_rad1; }
+  double GetH() const override { return 2 * m_rad2; }
   std::vector<double> Params() const override { return {m_rad1, m_rad2, m_start, m_end}; }
   HydrGeomCurve* Clone() const override { return new BcIfcGeomEllipseArc(*this); }
 protected:
@@ -197,6 +202,8 @@ public:
   void GetIfcGeomPolyline(std::vector<BcGePoint>& points) const { points = m_points; }
   bool IsClosed() const override { return m_points.size() >= 4 && m_points.front().isSamePt(m_points.back()); }
   HydrCurveType GetHydrCurveType() const override { return EHydrGeomPolyline; }
+  double GetBaseWidth() const override { return extent(0); }
+  double GetH() const override { return extent(1); }
   std::vector<double> Params() const override {
     std::vector<double> v;
     for (const BcGePoint& p : m_points) { v.push_back(p.x()); v.push_back(p.y()); v.push_back(p.z()); }
@@ -207,6 +214,12 @@ protected:
   ~BcIfcGeomPolyline() {}
 private:
   std::vector<BcGePoint> m_points;
+  // The extent of the points along axis i (0 x, 1 y).
+  double extent(int i) const {
+    if (m_points.empty()) return 0;
+    auto c = std::minmax_element(m_points.begin(), m_points.end(), [i](const BcGePoint& a, const BcGePoint& b) { return a[i] < b[i]; });
+    return (*c.second)[i] - (*c.first)[i];
+  }
 };
 
 // Base of the outer contours: an open profile (the section's base closes it) with display properties.

@@ -30,7 +30,7 @@ public class DisplayViewTests {
     Add(view, 1, Section(6, 4));
     using var outer = new WaterBodyOuterArcParam();
     outer.SetR1(10);
-    outer.SetR2(20);
+    outer.SetR2(12.34567);
     view.build2DMidCurve(outer).Dispose();
     using var props = new HydrProperties();
     using var tip = view.buildWaterBody(props, view.getHydrGeomSplineParam(), outer);
@@ -59,6 +59,9 @@ public class DisplayViewTests {
     view.LButtonDown(0, mid);
     view.MouseMove(0, new LT_PtInt2D(800, 300));
     view.LButtonUp(0, mid);
+    view.ScreenData2PointData(mid, near, far);
+    Assert.Equal(640, near.z(), 3);
+    view.SetViewDirect(VIEWDIRECT.VIEW_FRONT);
     view.ScreenData2PointData(mid, near, far);
     Assert.Equal(640, near.z(), 3);
     view.InitialUpdateOCC(0, true);
@@ -153,6 +156,14 @@ public class DisplayViewTests {
     Assert.True(view.deleteVoluteCurve(g));
     Assert.False(view.deleteVoluteCurve(g));
     Assert.Equal(new[] { c }, Guids(view));
+    var arc = new BcIfcGeomArc(10, 0, 2 * Math.PI);
+    var rectangle = new BcIfcGeomPolyline();
+    foreach (var (x, y) in new[] { (0, 0), (20, 0), (20, 10), (0, 10), (0, 0) }) rectangle.AddIfcGeomPolyline(new BcGePoint(x, y, 0));
+    Add(view, 7, arc);
+    Add(view, 8, rectangle);
+    HydrGeomTests.Release(arc, rectangle);
+    Assert.Equal(50 * Math.PI, view.getAreabySepOuter(7, 10), 9);
+    Assert.Equal(25 * Math.PI, view.getAreabySepOuter(8, 5), 9);
     Assert.Throws<ArgumentNullException>(() => view.hideVoluteCurve(null));
   }
 
@@ -240,7 +251,7 @@ public class DisplayViewTests {
       Assert.StartsWith("ISO-10303-21;", step);
       Assert.EndsWith("END-ISO-10303-21;\n", step);
       Assert.Contains($"water_body {water}\ncolour 0 0 0 255\ncontrol_point 11 0 0\n", step);
-      Assert.Contains("outer arc 10 20\n", step);
+      Assert.Contains("outer arc 10 12.34567\n", step);
       Assert.DoesNotContain("thickness", step);
       Assert.True(view.SaveThicknessBody(dir + "/t.igs", FileType.IGES));
       var iges = File.ReadAllLines(dir + "/t.igs");

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using HydrEngineCSharp;
 using Xunit;
 
@@ -75,6 +76,10 @@ public class FileHelperTests {
     Assert.NotEqual(HydrDisplayEngineBridge.GenerateGuid(), HydrDisplayEngineBridge.GenerateGuid());
     Assert.NotEqual(HydrDisplayEngineBridge.GenerateGuid0(), HydrDisplayEngineBridge.GenerateGuid0());
     Assert.NotEqual(HydrDisplayEngineBridge.GenerateGuid1(), HydrDisplayEngineBridge.GenerateGuid1());
+    var threads = Enumerable.Range(0, 4).Select(_ => Task.Factory.StartNew(
+      () => Enumerable.Range(0, 100000).Select(i => HydrDisplayEngineBridge.GenerateGuid1()).ToArray(), TaskCreationOptions.LongRunning)).ToArray();
+    var ids = threads.SelectMany(t => t.Result).ToArray();
+    Assert.Equal(ids.Length, ids.Distinct().Count());
   }
 
   [Fact]

@@ -4,7 +4,7 @@ using HydrEngineCSharp;
 using Xunit;
 
 public class HydrGeomTests {
-  static void Release(params IDisposable[] nativeOwned) {
+  internal static void Release(params IDisposable[] nativeOwned) {
     foreach (var o in nativeOwned) Assert.Throws<MethodAccessException>(o.Dispose);
   }
 
