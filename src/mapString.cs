@@ -141,9 +141,8 @@ public class mapString : IDisposable, System.Collections.Generic.IDictionary<str
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<string, string> item) {
-    // Reads through the indexer, so a key that is not present goes to the native getter and any
-    // error it reports is rethrown.
-    if (this[item.Key] == item.Value)
+    // A key that is not present is not contained; only a present key is read through the indexer.
+    if (ContainsKey(item.Key) && this[item.Key] == item.Value)
       return true;
     else
       return false;

@@ -229,6 +229,8 @@ public class HydrGeomTests {
   public void ContainerAndArgumentErrors() {
     var map = new mapString { { "a", "1" }, { "b", "2" } };
     Assert.Throws<ArgumentOutOfRangeException>(() => map["missing"]);
+    var absent = new KeyValuePair<string, string>("missing", "1");
+    Assert.Equal((false, false, 2), (map.Contains(absent), map.Remove(absent), map.Count));
     Assert.Throws<ArgumentOutOfRangeException>(() => map.Add("a", "again"));
     Assert.Equal("1", map["a"]);
     var e = map.GetEnumerator();
