@@ -141,8 +141,9 @@ public class mapString : IDisposable, System.Collections.Generic.IDictionary<str
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<string, string> item) {
-    // A key that is not present is not contained; only a present key is read through the indexer.
-    if (ContainsKey(item.Key) && this[item.Key] == item.Value)
+    // A key that is not present is not contained; TryGetValue reads only a present key.
+    string value;
+    if (TryGetValue(item.Key, out value) && value == item.Value)
       return true;
     else
       return false;
