@@ -59,7 +59,6 @@ typedef osg::BoundingSpheref BcBoundingSphere;
 
 // Header-guard style constants that the C# class reads once.
 const int BCBoundingBox = 1;
-const double FLT_MAX_VALUE = 3.402823466e+38;
 // Below this a length or determinant counts as zero.
 const double MINDOUBLE = 1e-10;
 // The absolute resolution: points closer than this are the same point.

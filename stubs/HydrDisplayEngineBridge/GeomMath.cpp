@@ -3,6 +3,7 @@
 #include "Bridge.h"
 
 #include <algorithm>
+#include <cfloat>
 
 // The object behind a handle.
 #define V2(p) (*(BcGeVec2*)(p))
@@ -290,6 +291,6 @@ EXPORT double CS(round)(double v) { return osg::round(v); }
 EXPORT unsigned CS(isNaN__SWIG_0)(float v) { return osg::isNaN(v); }
 EXPORT unsigned CS(isNaN__SWIG_1)(double v) { return osg::isNaN(v); }
 EXPORT int CS(BCBoundingBox_get)() { return BCBoundingBox; }
-EXPORT double CS(FLT_MAX_get)() { return FLT_MAX_VALUE; }
+EXPORT double CS(FLT_MAX_get)() { return FLT_MAX; }
 EXPORT double CS(MINDOUBLE_get)() { return MINDOUBLE; }
 EXPORT double CS(BCGERESABS_get)() { return BCGERESABS; }
